@@ -63,14 +63,14 @@ namespace Project07_BD
             BD.Columns.Add(idcol);
             var fiocol = new DataGridTextColumn(); fiocol.Header = "ФИО"; fiocol.Binding = new Binding("Fio");
             BD.Columns.Add(fiocol);
-            var jobtcol = new DataGridTextColumn(); jobtcol.Header = "Работа"; jobtcol.Binding = new Binding("Job");
-            BD.Columns.Add(jobtcol);
+            var jobcol = new DataGridTextColumn(); jobcol.Header = "Работа"; jobcol.Binding = new Binding("Job");
+            BD.Columns.Add(jobcol);
             var salcol = new DataGridTextColumn(); salcol.Header = "Зарплата"; salcol.Binding = new Binding("Salary");
             BD.Columns.Add(salcol);
             var stcol = new DataGridTextColumn(); stcol.Header = "Образование"; stcol.Binding = new Binding("Study");
             BD.Columns.Add(stcol);
-            var imecol = new DataGridTextColumn(); imecol.Header = "Дата поступления на работу"; imecol.Binding = new Binding("Time");
-            BD.Columns.Add(imecol);
+            var timecol = new DataGridTextColumn(); timecol.Header = "Дата поступления на работу"; timecol.Binding = new Binding("Time");
+            BD.Columns.Add(timecol);
 
             for (int i = 0; i < resultid.Count; i++)
             {
@@ -92,14 +92,14 @@ namespace Project07_BD
             BD.Columns.Add(idcol);
             var fiocol = new DataGridTextColumn(); fiocol.Header = "ФИО"; fiocol.Binding = new Binding("Fio");
             BD.Columns.Add(fiocol);
-            var jobtcol = new DataGridTextColumn(); jobtcol.Header = "Работа"; jobtcol.Binding = new Binding("Job");
-            BD.Columns.Add(jobtcol);
+            var jobcol = new DataGridTextColumn(); jobcol.Header = "Работа"; jobcol.Binding = new Binding("Job");
+            BD.Columns.Add(jobcol);
             var salcol = new DataGridTextColumn(); salcol.Header = "Зарплата"; salcol.Binding = new Binding("Salary");
             BD.Columns.Add(salcol);
             var stcol = new DataGridTextColumn(); stcol.Header = "Образование"; stcol.Binding = new Binding("Study");
             BD.Columns.Add(stcol);
-            var imecol = new DataGridTextColumn(); imecol.Header = "Дата поступления на работу"; imecol.Binding = new Binding("Time");
-            BD.Columns.Add(imecol);
+            var timecol = new DataGridTextColumn(); timecol.Header = "Дата поступления на работу"; timecol.Binding = new Binding("Time");
+            BD.Columns.Add(timecol);
 
             for (int i = 0; i < resultid.Count; i++)
             {
@@ -112,7 +112,7 @@ namespace Project07_BD
             if (fiocheck.IsChecked == false) BD.Columns.Remove(fiocol);
             else fiocheck.IsChecked = false;
 
-            if (jobcheck.IsChecked == false) BD.Columns.Remove(jobtcol);
+            if (jobcheck.IsChecked == false) BD.Columns.Remove(jobcol);
             else jobcheck.IsChecked = false;
 
             if (salarycheck.IsChecked == false) BD.Columns.Remove(salcol);
@@ -121,7 +121,7 @@ namespace Project07_BD
             if (studycheck.IsChecked == false) BD.Columns.Remove(stcol);
             else studycheck.IsChecked = false;
 
-            if (timecheck.IsChecked == false) BD.Columns.Remove(imecol);
+            if (timecheck.IsChecked == false) BD.Columns.Remove(timecol);
             else timecheck.IsChecked = false;
                 
             bgcanvasbuttons.Visibility = Visibility.Hidden;
